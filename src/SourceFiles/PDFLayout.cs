@@ -1,0 +1,13 @@
+namespace PrinoVex.PDFBates
+{
+public class PDFLayout
+{
+	public static int BottomRightX;
+
+	public static int BottomHeight;
+
+	public PDFLayout()
+	{
+	}
+}
+}
