@@ -165,8 +165,8 @@ namespace PDFBatesGenerator
             }
 
 
-            PDFLayout.BottomRightX = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomRightX"]);
-            PDFLayout.BottomHeight = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomHeight"]);
+            PrinoVex.PDFBates.PDFLayout.BottomRightX = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomRightX"]);
+            PrinoVex.PDFBates.PDFLayout.BottomHeight = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomHeight"]);
             strWebSite = System.Configuration.ConfigurationManager.AppSettings["ApplicationWebsite"];
             m_strProductName = ConfigurationManager.AppSettings["ProductName"];
             m_strProdVersion = ConfigurationManager.AppSettings["ProductVersion"];
@@ -335,7 +335,7 @@ namespace PDFBatesGenerator
         /// <param name="e"></param>
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Help.ShowHelp(this, "help.chm");
+            Help.ShowHelp(this, "Help.chm");
         }
         /// <summary>
         /// Function to Display the Information About the Parent Company.
@@ -1130,7 +1130,7 @@ namespace PDFBatesGenerator
                 }
 
                 string acroReaderPath = ofdPath.FileName;
-                string path = System.Reflection.Assembly.GetExecutingAssembly().Location + ".CONFIG";
+                string path = System.Reflection.Assembly.GetExecutingAssembly().Location + ".config";
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(path);
