@@ -816,7 +816,7 @@ namespace PDFBatesGenerator
                 {
 
                     string strFileName = obj_ArrayList[i].ToString();
-                    string[] FilesName = strFileName.Split('\\');
+                    string[] FilesName = strFileName.Split('\\', '/');
                     String m_txtFileName = FilesName[FilesName.Length - 1];
 
                     int index = obj_Summary.SummaryDataGrid.Rows.Add();
