@@ -14,7 +14,7 @@ namespace PDFBatesGenerator.Tests
         /// <summary>
         /// StartGenerating as the form calls it, with prefix "AB" and file prefix "F", start 1 (file 7), digits 6 (file 3), increment 1 (file 2), separator "_".
         /// </summary>
-        private static SummaryUserCntrl Generate(string dest, string[] files, bool seriesForFile = false, bool sameBatesNo = false, bool continueNumber = true, string digits = "6", string increment = "1",
+        internal static SummaryUserCntrl Generate(string dest, string[] files, bool seriesForFile = false, bool sameBatesNo = false, bool continueNumber = true, string digits = "6", string increment = "1",
             string confidential = null, string confidentialPos = null, bool above = false, bool beside = false, string placement = "Bottom Right", bool firstBatesName = false, bool removeEncryption = false)
         {
             SummaryUserCntrl summary = new SummaryUserCntrl();
@@ -134,6 +134,58 @@ namespace PDFBatesGenerator.Tests
             Generate(unlocked, new[] { owner }, removeEncryption: true);
             Assert.Equal(new[] { "AB000001" }, Pdf.Pages(Path.Combine(unlocked, "owner.pdf")));
             Assert.Matches(@"Encrypted:\s+no", Pdf.Run("pdfinfo", Path.Combine(unlocked, "owner.pdf")));
+        }
+    
+        /// <summary>
+        /// Waits for the Acrobat Reader stand-in's log line and returns it with the copy of the file it was handed.
+        /// </summary>
+        private static string Reader(string file, out string copy)
+        {
+            string log = Path.Combine(Pdf.Stubs, "AcroRd32.log");
+            copy = Path.Combine(Pdf.Stubs, file);
+            for (int i = 0; i < 100 && !(File.Exists(log) && File.Exists(copy)); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            string line = File.ReadAllLines(log).Last();
+            File.Delete(log);
+            return line;
+        }
+
+        [Fact]
+        public void PrintAndPreviewHandStampedFilesToAcrobatReader()
+        {
+            string folder = Pdf.NewFolder();
+            string[] files = { Pdf.Make(folder, "print-job.pdf", 3) };
+            File.Delete(Path.Combine(Pdf.Stubs, "AcroRd32.log"));
+            FrmBaterNumber form = WizardTests.Open();
+            try
+            {
+                SummaryUserCntrl summary = (SummaryUserCntrl)WizardTests.Walk(form, o => o.rbPrintPDFBates, files, null, f =>
+                {
+                    PrintPDFUserControl print = f.LowerPanel.Controls.OfType<PrintPDFUserControl>().Single();
+                    print.rbLandscape.Checked = true;
+                    print.numericUpDown1.Value = 2;
+                });
+                string copy;
+                using (new Ui())
+                {
+                    summary.btnPrint.PerformClick();
+                }
+                Assert.Matches("^[-0-9: ]+ /t .*print-job.pdf$", Reader("print-job.pdf", out copy));
+                Assert.Equal(new[] { "000001", "000002", "000003" }, Pdf.Pages(copy));
+                Assert.Contains("Page rot:        90", Pdf.Run("pdfinfo", "\"" + copy + "\""));
+                File.Delete(copy);
+
+                summary.btnPreview.PerformClick();
+                Assert.DoesNotContain(" /t ", Reader("print-job.pdf", out copy));
+                Assert.Equal(new[] { "000001", "000002" }, Pdf.Pages(copy));
+                File.Delete(copy);
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
     }
 }

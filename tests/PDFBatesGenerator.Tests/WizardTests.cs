@@ -96,5 +96,71 @@ namespace PDFBatesGenerator.Tests
                 form.Dispose();
             }
         }
+    
+        [Fact]
+        public void TheFormsChecksKeepTheStepWithTheirAlert()
+        {
+            FrmBaterNumber form = Open();
+            try
+            {
+                using (Ui ui = new Ui())
+                {
+                    Ui.Get<ToolStripButton>(form, "toolStrip_StampPDF").PerformClick();
+                    Ui.Step<OptionUserControl>(form).btnNext.PerformClick();
+                    SelectPDFUsrCntrl select = Ui.Step<SelectPDFUsrCntrl>(form);
+                    select.btnNext.PerformClick();
+                    Assert.Same(select, Ui.Step<SelectPDFUsrCntrl>(form));
+                    select.m_ArrayList.Add("/data/a.pdf");
+                    select.btnNext.PerformClick();
+                    BatesNoFormatCntrl bates = Ui.Step<BatesNoFormatCntrl>(form);
+                    bates.txtConfidential.Text = "SECRET";
+                    bates.btnNext.PerformClick();
+                    bates.chkConfidential.Checked = true;
+                    bates.txtStartNumber.Text = "1234567";
+                    bates.btnNext.PerformClick();
+                    Assert.Same(bates, Ui.Step<BatesNoFormatCntrl>(form));
+                    bates.txtStartNumber.Text = "123456";
+                    bates.btnNext.PerformClick();
+                    FontUserControl font = Ui.Step<FontUserControl>(form);
+                    font.btnNext.PerformClick();
+                    Assert.Same(font, Ui.Step<FontUserControl>(form));
+                    Assert.Equal(new[] { "Please select files.", "Please select the position of the confidential text.",
+                        "The number of digits in start number cannot be more then the total number of digits", "Please enter the destination path." }, ui.Messages);
+                }
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void HomeReturnsToTheWelcomePageAndNoStartsAfresh()
+        {
+            FrmBaterNumber form = Open();
+            try
+            {
+                ToolStripButton bates = Ui.Get<ToolStripButton>(form, "toolStrip_StampPDF"), home = Ui.Get<ToolStripButton>(form, "HomeToolTip");
+                bates.PerformClick();
+                OptionUserControl first = Ui.Step<OptionUserControl>(form);
+                first.rbPrintPDFBates.Checked = true;
+                using (new Ui(DialogResult.Yes, DialogResult.No))
+                {
+                    home.PerformClick();
+                    Assert.NotNull(Ui.Step<WelCome>(form));
+                    Assert.True(bates.Enabled && !home.Enabled);
+                    bates.PerformClick();
+                    Assert.Same(first, Ui.Step<OptionUserControl>(form));
+                    home.PerformClick();
+                }
+                bates.PerformClick();
+                Assert.NotSame(first, Ui.Step<OptionUserControl>(form));
+                Assert.True(Ui.Step<OptionUserControl>(form).rbGeneratePDFBates.Checked);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }

@@ -53,9 +53,9 @@ namespace PrinoVex.EDiscovery.PDFBater
         #region Windows Form Designer generated code
         private Label lblBottomRightX;
         private Label lblBottomHeight;
-        internal NumericUpDown nudBottomRightX;
-        internal NumericUpDown nudBottomHeight;
-        internal Button btnSave;
+        public NumericUpDown nudBottomRightX;
+        public NumericUpDown nudBottomHeight;
+        public Button btnSave;
         private Button btnCancel;
 
         private void InitializeComponent()
