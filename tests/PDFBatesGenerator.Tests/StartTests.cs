@@ -31,7 +31,10 @@ namespace PDFBatesGenerator.Tests
             }
             finally
             {
-                program.Kill();
+                if (!program.HasExited)
+                {
+                    program.Kill();
+                }
             }
         }
     }

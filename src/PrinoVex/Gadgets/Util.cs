@@ -50,7 +50,7 @@ namespace PrinoVex.Gadgets
             frmActivate.ClientSize = new Size(375, 80);
             frmActivate.Controls.AddRange(new Control[] { lblKey, txtKey, btnActivate, btnCancel });
             frmActivate.FormBorderStyle = FormBorderStyle.FixedDialog;
-            frmActivate.StartPosition = FormStartPosition.CenterParent;
+            frmActivate.StartPosition = FormStartPosition.CenterScreen;
             frmActivate.Text = caption + " - Activate Product";
             using (frmActivate)
             {

@@ -114,7 +114,7 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Layout";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -108,8 +109,9 @@ namespace PrinoVex.EDiscovery.PDFBater
                         doc.Save(outFile);
                         if (preview || printBates)
                         {
-                            ConfigurationManager.RefreshSection("appSettings");
-                            Process.Start(ConfigurationManager.AppSettings["AcroPath"], (preview ? "\"" : "/t \"") + outFile + "\"");
+                            //Read now: Options > Acrobat Reader Path may have changed it in the exe's config.
+                            string acroPath = ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["AcroPath"].Value;
+                            Process.Start(acroPath, (preview ? "\"" : "/t \"") + outFile + "\"");
                         }
                         if (!preview)
                         {
