@@ -24,26 +24,17 @@ namespace PrinoVex.EDiscovery.PDFBater
         #region Button Click
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (btn_NextClick != null)
-            {
-                btn_NextClick();
-            }
+            btn_NextClick?.Invoke();
         }
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            if (PreviousBtnClick != null)
-            {
-                PreviousBtnClick();
-            }
+            PreviousBtnClick?.Invoke();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (OnCancelButton != null)
-            {
-                OnCancelButton();
-            }
+            OnCancelButton?.Invoke();
         }
         #endregion
 
@@ -118,9 +109,9 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.cmbConfidentialPosition = new ComboBox();
             this.chkConfidentialAboveBates = new CheckBox();
             this.chkConfidential = new CheckBox();
-            this.btnPrevious = new Button();
-            this.btnNext = new Button();
-            this.btnCancel = new Button();
+            this.btnPrevious = WizardButton.Create("< Previous", 560, new EventHandler(this.btnPrevious_Click));
+            this.btnNext = WizardButton.Create("Next >", 660, new EventHandler(this.btnNext_Click));
+            this.btnCancel = WizardButton.Create("Cancel", 760, new EventHandler(this.btnCancel_Click));
             this.SuspendLayout();
             // 
             // FileGpBoxPanel
@@ -188,27 +179,6 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.chkConfidential.Location = new Point(15, 118);
             this.chkConfidential.Text = "Beside the Bates number, on its line";
             this.grpConfidential.Controls.AddRange(new Control[] { this.chkConfidentialAboveBates, this.chkConfidential });
-            // 
-            // btnPrevious
-            // 
-            this.btnPrevious.Location = new Point(560, 455);
-            this.btnPrevious.Size = new Size(90, 28);
-            this.btnPrevious.Text = "< Previous";
-            this.btnPrevious.Click += new EventHandler(this.btnPrevious_Click);
-            // 
-            // btnNext
-            // 
-            this.btnNext.Location = new Point(660, 455);
-            this.btnNext.Size = new Size(90, 28);
-            this.btnNext.Text = "Next >";
-            this.btnNext.Click += new EventHandler(this.btnNext_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Location = new Point(760, 455);
-            this.btnCancel.Size = new Size(90, 28);
-            this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
             // BatesNoFormatCntrl
             // 

@@ -49,26 +49,17 @@ namespace PrinoVex.EDiscovery.PDFBater
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            if (PreviousBtnClick != null)
-            {
-                PreviousBtnClick();
-            }
+            PreviousBtnClick?.Invoke();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (btn_NextClick != null)
-            {
-                btn_NextClick();
-            }
+            btn_NextClick?.Invoke();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (OnCancelButtonClick != null)
-            {
-                OnCancelButtonClick();
-            }
+            OnCancelButtonClick?.Invoke();
         }
         #endregion
 
@@ -111,9 +102,9 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.LowerPanel = new Panel();
             this.txtDestinationPath = new TextBox();
             this.btnBrowse = new Button();
-            this.btnPrevious = new Button();
-            this.btnNext = new Button();
-            this.btnCancel = new Button();
+            this.btnPrevious = WizardButton.Create("< Previous", 560, new EventHandler(this.btnPrevious_Click));
+            this.btnNext = WizardButton.Create("Next >", 660, new EventHandler(this.btnNext_Click));
+            this.btnCancel = WizardButton.Create("Cancel", 760, new EventHandler(this.btnCancel_Click));
             this.grpFileName.SuspendLayout();
             this.LowerPanel.SuspendLayout();
             this.SuspendLayout();
@@ -222,27 +213,6 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.btnBrowse.Size = new Size(90, 25);
             this.btnBrowse.Text = "Browse...";
             this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
-            // 
-            // btnPrevious
-            // 
-            this.btnPrevious.Location = new Point(560, 455);
-            this.btnPrevious.Size = new Size(90, 28);
-            this.btnPrevious.Text = "< Previous";
-            this.btnPrevious.Click += new EventHandler(this.btnPrevious_Click);
-            // 
-            // btnNext
-            // 
-            this.btnNext.Location = new Point(660, 455);
-            this.btnNext.Size = new Size(90, 28);
-            this.btnNext.Text = "Next >";
-            this.btnNext.Click += new EventHandler(this.btnNext_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Location = new Point(760, 455);
-            this.btnCancel.Size = new Size(90, 28);
-            this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
             // FontUserControl
             // 

@@ -22,18 +22,12 @@ namespace PrinoVex.EDiscovery.PDFBater
         #region Button Click
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (NextClick != null)
-            {
-                NextClick();
-            }
+            NextClick?.Invoke();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (OnCancelBtnClick != null)
-            {
-                OnCancelBtnClick();
-            }
+            OnCancelBtnClick?.Invoke();
         }
         #endregion
 
@@ -51,8 +45,8 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.rbGeneratePDFBates = new RadioButton();
             this.rbPrintPDFBates = new RadioButton();
             this.rbGenerateBatesForFile = new RadioButton();
-            this.btnNext = new Button();
-            this.btnCancel = new Button();
+            this.btnNext = WizardButton.Create("Next >", 660, new EventHandler(this.btnNext_Click));
+            this.btnCancel = WizardButton.Create("Cancel", 760, new EventHandler(this.btnCancel_Click));
             this.grpOptions.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -81,20 +75,6 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.rbGenerateBatesForFile.AutoSize = true;
             this.rbGenerateBatesForFile.Location = new Point(30, 105);
             this.rbGenerateBatesForFile.Text = "Generate Bates series for files";
-            // 
-            // btnNext
-            // 
-            this.btnNext.Location = new Point(660, 455);
-            this.btnNext.Size = new Size(90, 28);
-            this.btnNext.Text = "Next >";
-            this.btnNext.Click += new EventHandler(this.btnNext_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Location = new Point(760, 455);
-            this.btnCancel.Size = new Size(90, 28);
-            this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
             // OptionUserControl
             // 

@@ -59,34 +59,22 @@ namespace PrinoVex.EDiscovery.PDFBater
 
         private void btnRemoveAll_Click(object sender, EventArgs e)
         {
-            if (btnAllRemoveClick != null)
-            {
-                btnAllRemoveClick();
-            }
+            btnAllRemoveClick?.Invoke();
         }
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            if (PreviousClickEvent != null)
-            {
-                PreviousClickEvent();
-            }
+            PreviousClickEvent?.Invoke();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (SelectPDFNxt != null)
-            {
-                SelectPDFNxt();
-            }
+            SelectPDFNxt?.Invoke();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (OnCancelButtonClick != null)
-            {
-                OnCancelButtonClick();
-            }
+            OnCancelButtonClick?.Invoke();
         }
         #endregion
 
@@ -107,9 +95,9 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.btnAddFile = new Button();
             this.btnRemoveAll = new Button();
             this.chkRemoveEncryption = new CheckBox();
-            this.btnPrevious = new Button();
-            this.btnNext = new Button();
-            this.btnCancel = new Button();
+            this.btnPrevious = WizardButton.Create("< Previous", 560, new EventHandler(this.btnPrevious_Click));
+            this.btnNext = WizardButton.Create("Next >", 660, new EventHandler(this.btnNext_Click));
+            this.btnCancel = WizardButton.Create("Cancel", 760, new EventHandler(this.btnCancel_Click));
             this.SuspendLayout();
             // 
             // lblFiles
@@ -143,27 +131,6 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.chkRemoveEncryption.AutoSize = true;
             this.chkRemoveEncryption.Location = new Point(20, 415);
             this.chkRemoveEncryption.Text = "Remove encryption";
-            // 
-            // btnPrevious
-            // 
-            this.btnPrevious.Location = new Point(560, 455);
-            this.btnPrevious.Size = new Size(90, 28);
-            this.btnPrevious.Text = "< Previous";
-            this.btnPrevious.Click += new EventHandler(this.btnPrevious_Click);
-            // 
-            // btnNext
-            // 
-            this.btnNext.Location = new Point(660, 455);
-            this.btnNext.Size = new Size(90, 28);
-            this.btnNext.Text = "Next >";
-            this.btnNext.Click += new EventHandler(this.btnNext_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Location = new Point(760, 455);
-            this.btnCancel.Size = new Size(90, 28);
-            this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
             // SelectPDFUsrCntrl
             // 

@@ -28,42 +28,27 @@ namespace PrinoVex.EDiscovery.PDFBater
         #region Button Click
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (OnPrintClick != null)
-            {
-                OnPrintClick();
-            }
+            OnPrintClick?.Invoke();
         }
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            if (PreviousBtnClick != null)
-            {
-                PreviousBtnClick();
-            }
+            PreviousBtnClick?.Invoke();
         }
 
         private void btnGenerate_Click(object sender, EventArgs e)
         {
-            if (OnGenerateClick != null)
-            {
-                OnGenerateClick();
-            }
+            OnGenerateClick?.Invoke();
         }
 
         private void btnPreview_Click(object sender, EventArgs e)
         {
-            if (OnPreviewClick != null)
-            {
-                OnPreviewClick();
-            }
+            OnPreviewClick?.Invoke();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (OnCancelButtonClick != null)
-            {
-                OnCancelButtonClick();
-            }
+            OnCancelButtonClick?.Invoke();
         }
         #endregion
 
@@ -79,16 +64,6 @@ namespace PrinoVex.EDiscovery.PDFBater
             value.Location = new Point(left + 190, top);
             this.Controls.Add(lblCaption);
             this.Controls.Add(value);
-        }
-
-        private static Button NewButton(string text, int left, EventHandler click)
-        {
-            Button btn = new Button();
-            btn.Location = new Point(left, 455);
-            btn.Size = new Size(90, 28);
-            btn.Text = text;
-            btn.Click += click;
-            return btn;
         }
         #endregion
 
@@ -125,11 +100,11 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.lblBaterNumberFormat = new Label();
             this.lblBatesNumber = new Label();
             this.SummaryDataGrid = new DataGridView();
-            this.btnPreview = NewButton("Preview", 360, new EventHandler(this.btnPreview_Click));
-            this.btnPrint = NewButton("Print", 460, new EventHandler(this.btnPrint_Click));
-            this.btnPrevious = NewButton("< Previous", 560, new EventHandler(this.btnPrevious_Click));
-            this.btnGenerate = NewButton("Generate", 660, new EventHandler(this.btnGenerate_Click));
-            this.btnCancel = NewButton("Cancel", 760, new EventHandler(this.btnCancel_Click));
+            this.btnPreview = WizardButton.Create("Preview", 360, new EventHandler(this.btnPreview_Click));
+            this.btnPrint = WizardButton.Create("Print", 460, new EventHandler(this.btnPrint_Click));
+            this.btnPrevious = WizardButton.Create("< Previous", 560, new EventHandler(this.btnPrevious_Click));
+            this.btnGenerate = WizardButton.Create("Generate", 660, new EventHandler(this.btnGenerate_Click));
+            this.btnCancel = WizardButton.Create("Cancel", 760, new EventHandler(this.btnCancel_Click));
             ((System.ComponentModel.ISupportInitialize)(this.SummaryDataGrid)).BeginInit();
             this.SuspendLayout();
             // 
