@@ -26,7 +26,7 @@ namespace PrinoVex.EDiscovery.PDFBater
         /// </summary>
         public void StartGenerating(bool generateBates, bool removeEncryption, bool printBates, bool seriesForFile, Color color, ArrayList files, string prefix, string prefixForFile, string suffix, string suffixForFile, string startNumber, string startNoFile, string noOfDigits, string noDigitFile, string incrementBy, string incrementForFile, string confidential, string confidentialPos, bool confidentialAbove, bool confidentialBeside, string batesNoPos, bool sameBatesNo, bool continueNumber, bool dateTime, bool retainFileName, bool firstBatesFileName, string fontSize, string destPath, bool landscape, bool portrait, string separator)
         {
-            Stamp(false, 0, removeEncryption, printBates, seriesForFile, color, files, prefix, prefixForFile, suffix, suffixForFile, startNumber, startNoFile, noOfDigits, noDigitFile, incrementBy, incrementForFile, confidential, confidentialPos, confidentialAbove, confidentialBeside, batesNoPos, sameBatesNo, continueNumber, dateTime, firstBatesFileName, fontSize, destPath, landscape, portrait, separator);
+            Stamp(false, 0, removeEncryption, printBates, seriesForFile, color, files, prefix, prefixForFile, suffix, suffixForFile, startNumber, startNoFile, noOfDigits, noDigitFile, incrementBy, incrementForFile, confidential, confidentialPos, confidentialAbove, confidentialBeside, batesNoPos, sameBatesNo, continueNumber, dateTime, firstBatesFileName, fontSize, destPath, landscape, separator);
         }
 
         /// <summary>
@@ -34,12 +34,12 @@ namespace PrinoVex.EDiscovery.PDFBater
         /// </summary>
         public void StartPreview(bool generateBates, bool removeEncryption, bool printBates, bool seriesForFile, Color color, ArrayList files, string prefix, string prefixForFile, string suffix, string suffixForFile, string startNumber, string startNoFile, string noOfDigits, string noDigitFile, string incrementBy, string incrementForFile, string confidential, string confidentialPos, bool confidentialAbove, bool confidentialBeside, string batesNoPos, bool sameBatesNo, bool continueNumber, bool dateTime, bool retainFileName, bool firstBatesFileName, string fontSize, string destPath, bool landscape, bool portrait, int numOfPages, string separator)
         {
-            Stamp(true, numOfPages, removeEncryption, printBates, seriesForFile, color, files, prefix, prefixForFile, suffix, suffixForFile, startNumber, startNoFile, noOfDigits, noDigitFile, incrementBy, incrementForFile, confidential, confidentialPos, confidentialAbove, confidentialBeside, batesNoPos, sameBatesNo, continueNumber, dateTime, firstBatesFileName, fontSize, destPath, landscape, portrait, separator);
+            Stamp(true, numOfPages, removeEncryption, printBates, seriesForFile, color, files, prefix, prefixForFile, suffix, suffixForFile, startNumber, startNoFile, noOfDigits, noDigitFile, incrementBy, incrementForFile, confidential, confidentialPos, confidentialAbove, confidentialBeside, batesNoPos, sameBatesNo, continueNumber, dateTime, firstBatesFileName, fontSize, destPath, landscape, separator);
         }
         #endregion
 
         #region Stamping
-        private void Stamp(bool preview, int numOfPages, bool removeEncryption, bool printBates, bool seriesForFile, Color color, ArrayList files, string prefix, string prefixForFile, string suffix, string suffixForFile, string startNumber, string startNoFile, string noOfDigits, string noDigitFile, string incrementBy, string incrementForFile, string confidential, string confidentialPos, bool confidentialAbove, bool confidentialBeside, string batesNoPos, bool sameBatesNo, bool continueNumber, bool dateTime, bool firstBatesFileName, string fontSize, string destPath, bool landscape, bool portrait, string separator)
+        private void Stamp(bool preview, int numOfPages, bool removeEncryption, bool printBates, bool seriesForFile, Color color, ArrayList files, string prefix, string prefixForFile, string suffix, string suffixForFile, string startNumber, string startNoFile, string noOfDigits, string noDigitFile, string incrementBy, string incrementForFile, string confidential, string confidentialPos, bool confidentialAbove, bool confidentialBeside, string batesNoPos, bool sameBatesNo, bool continueNumber, bool dateTime, bool firstBatesFileName, string fontSize, string destPath, bool landscape, string separator)
         {
             try
             {
@@ -57,6 +57,8 @@ namespace PrinoVex.EDiscovery.PDFBater
                 XBrush brush = new XSolidBrush(color.A == 0 ? XColors.Black : XColor.FromArgb(color.A, color.R, color.G, color.B));
                 string outDir = (preview || printBates) ? Path.Combine(Path.GetTempPath(), "PDFBates") : destPath;
                 Directory.CreateDirectory(outDir);
+                //Read now: Options > Acrobat Reader Path may have changed it in the exe's config.
+                string acroPath = (preview || printBates) ? ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["AcroPath"].Value : null;
 
                 int counter = start;
                 for (int i = 0; i < (preview ? Math.Min(1, files.Count) : files.Count); i++)
@@ -109,8 +111,6 @@ namespace PrinoVex.EDiscovery.PDFBater
                         doc.Save(outFile);
                         if (preview || printBates)
                         {
-                            //Read now: Options > Acrobat Reader Path may have changed it in the exe's config.
-                            string acroPath = ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["AcroPath"].Value;
                             Process.Start(acroPath, (preview ? "\"" : "/t \"") + outFile + "\"");
                         }
                         if (!preview)
