@@ -581,14 +581,8 @@ namespace PDFBatesGenerator
             {
                 if (m_rbSeriesForFile)
                 {
-                    if (!string.IsNullOrEmpty(obj_BatesFormat.txtPrefixForFile.Text))
-                    {
-                        m_txtPrefixForFile = obj_BatesFormat.txtPrefixForFile.Text;
-                    }
-                    if (!string.IsNullOrEmpty(obj_BatesFormat.txtSufixForFile.Text))
-                    {
-                        m_txtSufixForFile = obj_BatesFormat.txtSufixForFile.Text;
-                    }
+                    m_txtPrefixForFile = obj_BatesFormat.txtPrefixForFile.Text;
+                    m_txtSufixForFile = obj_BatesFormat.txtSufixForFile.Text;
                     if (!string.IsNullOrEmpty(obj_BatesFormat.NoDigitFile.Text))
                     {
                         m_NoDigitFile = obj_BatesFormat.NoDigitFile.Text;
@@ -598,22 +592,13 @@ namespace PDFBatesGenerator
                     m_cmbSeperator = obj_BatesFormat.cmbSeperatorBox.Text;
 
                 }
-                if (!string.IsNullOrEmpty(obj_BatesFormat.txtPrefix.Text))
-                {
-                    m_textPrefix = obj_BatesFormat.txtPrefix.Text;
-                }
-                if (!string.IsNullOrEmpty(obj_BatesFormat.txtSuffix.Text))
-                {
-                    m_txtSuffix = obj_BatesFormat.txtSuffix.Text;
-                }
+                m_textPrefix = obj_BatesFormat.txtPrefix.Text;
+                m_txtSuffix = obj_BatesFormat.txtSuffix.Text;
 
                 m_txtStartNumber = obj_BatesFormat.txtStartNumber.Text;
                 m_cmbNofDigits = obj_BatesFormat.cmbNumberOfDigits.Text;
                 m_cmbIncreementBy = obj_BatesFormat.cmbIncrementBy.Text;
-                if (!string.IsNullOrEmpty(obj_BatesFormat.txtConfidential.Text))
-                {
-                    m_txtConfidential = obj_BatesFormat.txtConfidential.Text;
-                }
+                m_txtConfidential = obj_BatesFormat.txtConfidential.Text;
                 if (!string.IsNullOrEmpty(obj_BatesFormat.cmbConfidentialPosition.Text))
                 {
                     m_cmbConfidentialPos = obj_BatesFormat.cmbConfidentialPosition.Text;
@@ -646,7 +631,6 @@ namespace PDFBatesGenerator
                 {
                     obj_Summary = new SummaryUserCntrl();
                    
-                    SummaryBeforeLoad();
                     obj_Summary.OnPrintClick += new SummaryUserCntrl.PrintClick(m_Summary_PrintClick);
                     obj_Summary.PreviousBtnClick += new SummaryUserCntrl.PrevBtnClick(m_SummaryCntrl_PrevClick);
                     
@@ -655,6 +639,7 @@ namespace PDFBatesGenerator
                     obj_Summary.OnCancelButtonClick += new SummaryUserCntrl.OnCancelBtnClick(Summary_OnCancel_Click);
 
                 }
+                SummaryBeforeLoad();
                 obj_Summary.Dock = DockStyle.Fill;
                 if (m_PrintBates)
                 {
@@ -812,6 +797,7 @@ namespace PDFBatesGenerator
                     obj_Summary.lblFontColor.BackColor = m_Color;
                 }
 
+                obj_Summary.SummaryDataGrid.Rows.Clear();
                 for (int i = 0; i < obj_ArrayList.Count; i++)
                 {
 
@@ -899,7 +885,7 @@ namespace PDFBatesGenerator
                 {
                     m_fontSize = obj_FontUserControl.cmbFontSize.Text;
                 }
-                if (!string.IsNullOrEmpty(obj_FontUserControl.txtDestinationPath.Text))
+                if (!m_PrintBates || !string.IsNullOrEmpty(obj_FontUserControl.txtDestinationPath.Text))
                 {
                     m_DestPathGenerate = obj_FontUserControl.txtDestinationPath.Text;
                 }  

@@ -47,6 +47,36 @@ namespace PDFBatesGenerator.Tests
                 Assert.Equal(new[] { "SECRET ABC000001", "SECRET ABC000002" }, Pdf.Pages(Path.Combine(dest, "a.pdf")));
                 Assert.Equal(new[] { "SECRET ABC000003" }, Pdf.Pages(Path.Combine(dest, "b.pdf")));
                 Assert.Equal(new object[] { "Done", "Done" }, summary.SummaryDataGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+
+                // Back to the files and the format: b.pdf alone, prefix and confidential text cleared, the destination cleared then changed.
+                summary.btnPrevious.PerformClick();
+                Ui.Step<FontUserControl>(form).btnPrevious.PerformClick();
+                Ui.Step<BatesNoFormatCntrl>(form).btnPrevious.PerformClick();
+                SelectPDFUsrCntrl select = Ui.Step<SelectPDFUsrCntrl>(form);
+                select.DisableControls();
+                select.btnRemoveAll.PerformClick();
+                select.m_ArrayList.Add(files[1]);
+                select.btnNext.PerformClick();
+                BatesNoFormatCntrl bates = Ui.Step<BatesNoFormatCntrl>(form);
+                bates.txtPrefix.Text = bates.txtConfidential.Text = "";
+                bates.btnNext.PerformClick();
+                FontUserControl font = Ui.Step<FontUserControl>(form);
+                font.txtDestinationPath.Text = "";
+                string again = Pdf.NewFolder();
+                using (Ui ui = new Ui())
+                {
+                    font.btnNext.PerformClick();
+                    Assert.Same(font, Ui.Step<FontUserControl>(form));
+                    font.txtDestinationPath.Text = again;
+                    font.btnNext.PerformClick();
+                    Assert.Equal("1", summary.lblPDFFileCount.Text);
+                    Assert.Equal("Not Applicable", summary.lblConfidentialText.Text);
+                    Assert.Equal("1", summary.lblBaterNumberFormat.Text);
+                    summary.btnGenerate.PerformClick();
+                    Assert.Equal(new[] { "Please enter the destination path.", "Bates numbering is complete for all the files." }, ui.Messages);
+                }
+                Assert.Equal(new[] { "000001" }, Pdf.Pages(Path.Combine(again, "b.pdf")));
+                Assert.Equal(new[] { "b.pdf|Done" }, summary.SummaryDataGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[2].Value));
             }
             finally
             {
