@@ -1,5 +1,3 @@
-#pragma warning disable CS0105
-
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -22,6 +20,7 @@ using log4net.Config;
 
 
 using PrinoVex.EDiscovery.PDFBater;
+using PrinoVex.PDFBates;
 using PrinoVex.Rez;
 using PrinoVex.UIFramework;
 
@@ -109,12 +108,6 @@ namespace PDFBatesGenerator
         public static bool m_RemoveEncryption;
         #endregion
 
-        public class PDFLayout
-        {
-            public static int BottomRightX;
-            public static int BottomHeight;
-
-        }
         #region  Constructor
         /// <summary>
         /// Extended window styles of the form
@@ -165,8 +158,8 @@ namespace PDFBatesGenerator
             }
 
 
-            PrinoVex.PDFBates.PDFLayout.BottomRightX = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomRightX"]);
-            PrinoVex.PDFBates.PDFLayout.BottomHeight = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomHeight"]);
+            PDFLayout.BottomRightX = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomRightX"]);
+            PDFLayout.BottomHeight = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["BottomHeight"]);
             strWebSite = System.Configuration.ConfigurationManager.AppSettings["ApplicationWebsite"];
             m_strProductName = ConfigurationManager.AppSettings["ProductName"];
             m_strProdVersion = ConfigurationManager.AppSettings["ProductVersion"];
