@@ -497,7 +497,7 @@ namespace PDFBatesGenerator
                     Util.ShowAlert(m_strUtilCaption, "Please select the position of the confidential text.", Choice.OK);
                     return;
                 }
-                if (Convert.ToInt32(m_txtStartNumber.Length) > Convert.ToInt32(m_cmbNofDigits))
+                if (m_txtStartNumber.Length > Convert.ToInt32(m_cmbNofDigits))
                 {
                     Util.ShowAlert(m_strUtilCaption, "The number of digits in start number cannot be more then the total number of digits", Choice.OK);
                     return;
@@ -505,7 +505,7 @@ namespace PDFBatesGenerator
 
                 if (!string.IsNullOrEmpty(m_NoDigitFile))
                 {
-                    if (Convert.ToInt32(m_txtStrtNoFile.Length) > Convert.ToInt32(m_NoDigitFile))
+                    if (m_txtStrtNoFile.Length > Convert.ToInt32(m_NoDigitFile))
                     {
                         Util.ShowAlert(m_strUtilCaption, "The number of digits in start number cannot be more then the total number of digits", Choice.OK);
                         return;
@@ -704,7 +704,7 @@ namespace PDFBatesGenerator
                 obj_Summary.lblPDFFileCount.Visible = true;
                 obj_Summary.lblPDFFileCount.Text = obj_ArrayList.Count.ToString();
                 obj_Summary.lblFontSize.Visible = true;
-                obj_Summary.lblFontSize.Text = m_fontSize.ToString();
+                obj_Summary.lblFontSize.Text = m_fontSize;
                 //Confidential Text
                 if (!string.IsNullOrEmpty(m_txtConfidential))
                 {
@@ -799,10 +799,9 @@ namespace PDFBatesGenerator
                     String m_txtFileName = FilesName[FilesName.Length - 1];
 
                     int index = obj_Summary.SummaryDataGrid.Rows.Add();
-                    int j = 0;
-                    obj_Summary.SummaryDataGrid.Rows[index].Cells[j].Value = m_txtFileName;
-                    obj_Summary.SummaryDataGrid.Rows[index].Cells[j + 1].Value = strFileName;
-                    obj_Summary.SummaryDataGrid.Rows[index].Cells[j + 2].Value = "Pending";
+                    obj_Summary.SummaryDataGrid.Rows[index].Cells[0].Value = m_txtFileName;
+                    obj_Summary.SummaryDataGrid.Rows[index].Cells[1].Value = strFileName;
+                    obj_Summary.SummaryDataGrid.Rows[index].Cells[2].Value = "Pending";
 
                 }
 
