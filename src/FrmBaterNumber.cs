@@ -187,7 +187,7 @@ namespace PDFBatesGenerator
                     obj_SelectPDFCntrl = new SelectPDFUsrCntrl();
                     obj_SelectPDFCntrl.ActiveControl = obj_SelectPDFCntrl.btnAddFile;
                     obj_SelectPDFCntrl.SelectPDFNxt += new SelectPDFUsrCntrl.SelectPDFNextClick(m_SelectPDF_SelectPDFNxt);
-                    obj_SelectPDFCntrl.PreviousClickEvent += new SelectPDFUsrCntrl.PreviousClick(m_SelectPDF_PrveClick);
+                    obj_SelectPDFCntrl.PreviousClickEvent += new SelectPDFUsrCntrl.PreviousClick(m_SelectPDF_PrevClick);
                     obj_SelectPDFCntrl.OnCancelButtonClick += new SelectPDFUsrCntrl.CancelButtonClick(m_Select_Cancel_Click);
                     obj_SelectPDFCntrl.btnAllRemoveClick += new SelectPDFUsrCntrl.RemoveAllBtnClick(obj_SelectPDFCntrl_btnAllRemoveClick);
                 }
@@ -238,7 +238,7 @@ namespace PDFBatesGenerator
 
         #region Button Prev Select PDF user control Click
 
-        private void m_SelectPDF_PrveClick()
+        private void m_SelectPDF_PrevClick()
         {
             try
             {
@@ -252,7 +252,7 @@ namespace PDFBatesGenerator
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function:: FrmBaterNumber->m_SelectPDF_PrveClick");
+                m_objLogFile.Error("Function:: FrmBaterNumber->m_SelectPDF_PrevClick");
                 m_objLogFile.Error("Message: " + ex.Message);
                 m_objLogFile.Error("StackTrace : " + Environment.NewLine + ex.StackTrace);
             }
@@ -796,10 +796,10 @@ namespace PDFBatesGenerator
 
                     string strFileName = obj_ArrayList[i].ToString();
                     string[] FilesName = strFileName.Split('\\', '/');
-                    String m_txtFileName = FilesName[FilesName.Length - 1];
+                    String strName = FilesName[FilesName.Length - 1];
 
                     int index = obj_Summary.SummaryDataGrid.Rows.Add();
-                    obj_Summary.SummaryDataGrid.Rows[index].Cells[0].Value = m_txtFileName;
+                    obj_Summary.SummaryDataGrid.Rows[index].Cells[0].Value = strName;
                     obj_Summary.SummaryDataGrid.Rows[index].Cells[1].Value = strFileName;
                     obj_Summary.SummaryDataGrid.Rows[index].Cells[2].Value = "Pending";
 
@@ -863,8 +863,8 @@ namespace PDFBatesGenerator
                 m_chkSameBatesNo = obj_FontUserControl.chkSameBatesNumberPerFile.Checked;
                 m_chkContinue = obj_FontUserControl.chkContinue.Checked;
                 m_chkDateTime = obj_FontUserControl.chkDateTime.Checked;
-                m_rbRetainOrgFileNameFont = obj_FontUserControl.rdiobtn1FontUsr.Checked;
-                m_rbFileNmFrstBtsNoFont = obj_FontUserControl.rbFirstBatesNumbeFontr.Checked;
+                m_rbRetainOrgFileNameFont = obj_FontUserControl.rbRetainOrgFileNameFont.Checked;
+                m_rbFileNmFrstBtsNoFont = obj_FontUserControl.rbFirstBatesNumberFont.Checked;
 
                 if (m_PrintBates)
                 {
@@ -908,9 +908,9 @@ namespace PDFBatesGenerator
         {
             try
             {
-                bool m_Landscape = obj_Print.rbLandscape.Checked;
-                bool m_Portrait = obj_Print.rbPotrait.Checked;
-                if (m_Landscape == false && m_Portrait == false)
+                bool landscape = obj_Print.rbLandscape.Checked;
+                bool portrait = obj_Print.rbPotrait.Checked;
+                if (landscape == false && portrait == false)
                 {
                     Util.ShowAlert(m_strUtilCaption, "Please select atleast one option.", Choice.OK);
                     return;

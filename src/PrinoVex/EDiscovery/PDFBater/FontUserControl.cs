@@ -75,8 +75,8 @@ namespace PrinoVex.EDiscovery.PDFBater
         public CheckBox chkContinue;
         public CheckBox chkDateTime;
         private GroupBox grpFileName;
-        public RadioButton rdiobtn1FontUsr;
-        public RadioButton rbFirstBatesNumbeFontr;
+        public RadioButton rbRetainOrgFileNameFont;
+        public RadioButton rbFirstBatesNumberFont;
         public Panel LowerPanel;
         public TextBox txtDestinationPath;
         private Button btnBrowse;
@@ -97,8 +97,8 @@ namespace PrinoVex.EDiscovery.PDFBater
             this.chkContinue = new CheckBox();
             this.chkDateTime = new CheckBox();
             this.grpFileName = new GroupBox();
-            this.rdiobtn1FontUsr = new RadioButton();
-            this.rbFirstBatesNumbeFontr = new RadioButton();
+            this.rbRetainOrgFileNameFont = new RadioButton();
+            this.rbFirstBatesNumberFont = new RadioButton();
             this.LowerPanel = new Panel();
             this.txtDestinationPath = new TextBox();
             this.btnBrowse = new Button();
@@ -172,23 +172,23 @@ namespace PrinoVex.EDiscovery.PDFBater
             // 
             // grpFileName
             // 
-            this.grpFileName.Controls.AddRange(new Control[] { this.rdiobtn1FontUsr, this.rbFirstBatesNumbeFontr });
+            this.grpFileName.Controls.AddRange(new Control[] { this.rbRetainOrgFileNameFont, this.rbFirstBatesNumberFont });
             this.grpFileName.Location = new Point(25, 135);
             this.grpFileName.Size = new Size(830, 90);
             this.grpFileName.Text = "Output file name";
             // 
-            // rdiobtn1FontUsr
+            // rbRetainOrgFileNameFont
             // 
-            this.rdiobtn1FontUsr.AutoSize = true;
-            this.rdiobtn1FontUsr.Checked = true;
-            this.rdiobtn1FontUsr.Location = new Point(20, 25);
-            this.rdiobtn1FontUsr.Text = "Retain the original file name";
+            this.rbRetainOrgFileNameFont.AutoSize = true;
+            this.rbRetainOrgFileNameFont.Checked = true;
+            this.rbRetainOrgFileNameFont.Location = new Point(20, 25);
+            this.rbRetainOrgFileNameFont.Text = "Retain the original file name";
             // 
-            // rbFirstBatesNumbeFontr
+            // rbFirstBatesNumberFont
             // 
-            this.rbFirstBatesNumbeFontr.AutoSize = true;
-            this.rbFirstBatesNumbeFontr.Location = new Point(20, 55);
-            this.rbFirstBatesNumbeFontr.Text = "Use the first Bates number as file name";
+            this.rbFirstBatesNumberFont.AutoSize = true;
+            this.rbFirstBatesNumberFont.Location = new Point(20, 55);
+            this.rbFirstBatesNumberFont.Text = "Use the first Bates number as file name";
             // 
             // LowerPanel
             // 
