@@ -1124,6 +1124,7 @@ namespace PDFBatesGenerator
                 m_objLogFile.Error("Function:: FrmBaterNumber->acrobatReaderPathToolStripMenuItem_Click");
                 m_objLogFile.Error("Message: " + ex.Message);
                 m_objLogFile.Error("StackTrace : " + Environment.NewLine + ex.StackTrace);
+                Util.ShowAlert(m_strUtilCaption, "The Acrobat Reader path could not be saved.", Choice.OK);
             }
         }
         #endregion
@@ -1164,26 +1165,32 @@ namespace PDFBatesGenerator
 
             if (obj_OptonUsrCntrl != null)
             {
+                obj_OptonUsrCntrl.Dispose();
                 obj_OptonUsrCntrl = null;
             }
             if (obj_SelectPDFCntrl != null)
             {
+                obj_SelectPDFCntrl.Dispose();
                 obj_SelectPDFCntrl = null;
             }
             if (obj_BatesFormat != null)
             {
+                obj_BatesFormat.Dispose();
                 obj_BatesFormat = null;
             }
             if (obj_FontUserControl != null)
             {
+                obj_FontUserControl.Dispose();
                 obj_FontUserControl = null;
             }
             if (obj_Summary != null)
             {
+                obj_Summary.Dispose();
                 obj_Summary = null;
             }
             if (obj_Print != null)
             {
+                obj_Print.Dispose();
                 obj_Print = null;
             }
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using PrinoVex.Gadgets;
 using PrinoVex.PDFBates;
 
 namespace PrinoVex.EDiscovery.PDFBater
@@ -41,6 +42,7 @@ namespace PrinoVex.EDiscovery.PDFBater
                 PDFBatesGenerator.FrmBaterNumber.m_objLogFile.Error("Function:: LayoutFrm->btnSave_Click");
                 PDFBatesGenerator.FrmBaterNumber.m_objLogFile.Error("Message: " + ex.Message);
                 PDFBatesGenerator.FrmBaterNumber.m_objLogFile.Error("StackTrace : " + Environment.NewLine + ex.StackTrace);
+                Util.ShowAlert(PDFBatesGenerator.FrmBaterNumber.m_strUtilCaption, "The layout could not be saved.", Choice.OK);
             }
         }
 
